@@ -134,12 +134,12 @@ namespace UFIDA.U9.Cust.GS.FT.CostForecastBE
 
 		/// <summary>
 		/// Runs before any field is filled, whether by construction or deserialization, so a field
-		/// with no value sent ends as zero rather than unset.
+		/// with no value sent ends as zero, and ForecastType as -1 (Empty), rather than unset.
 		/// </summary>
 		void initData()
 		{
 			SysVersion=0;
-			ForecastType=0;
+			ForecastType=-1;
 			// Parsing the literal "0" gives decimal zero; every money field and rate starts at
 			// zero.
 			Brokerage = decimal.Parse("0");

@@ -3,6 +3,7 @@ namespace UFIDA.U9.Cust.GS.FT.CustomsDetailBE
     using System;
 	using System.Collections.Generic;		
 	using UFSoft.UBF.Business;
+	using BusinessEntity = UFSoft.UBF.Business.BusinessEntity;
     using UFIDA.U9.Base;
     using UFIDA.U9.Base.DTOUtil;
     using UFSoft.UBF.Service;

@@ -41,8 +41,8 @@ namespace UFIDA.U9.Cust.GS.FT.DiscountBE
 		}
 		
 		/// <summary>
-		/// Unlike the numeric fields, Valid starts as true, so a new or deserialized line without
-		/// that member is valid by default.
+		/// Valid starts as false, so a new or deserialized line without that member is not valid
+		/// until it is set.
 		/// </summary>
 		private void initData()
 		{
@@ -51,7 +51,7 @@ namespace UFIDA.U9.Cust.GS.FT.DiscountBE
 			this.DiscountType = ((int)(0));
 			this.Discount = Convert.ToDecimal("0");
 			this.Prices = Convert.ToDecimal("0");
-			this.Valid = ((bool)(true));
+			this.Valid = ((bool)(false));
 			this.RowNo = ((int)(0));
 			DTOService.InitConfigDefault(this);
 		}

@@ -8,6 +8,7 @@ using System.Xml.Serialization;
     using UFSoft.UBF.PL;
     using UFSoft.UBF.PL.Engine;
     using UFSoft.UBF.Business;
+    using BusinessEntity = UFSoft.UBF.Business.BusinessEntity;
 
 	using UFIDA.U9.Base.Doc;
 using UFIDA.U9.Cust.GS.FT.AllFormTypeBE;

@@ -77,8 +77,7 @@ namespace UFIDA.U9.Cust.GS.FT.OrderBomBE
 		
 		
 		/// <summary>
-		/// Loss starts at 1 rather than 0, so a header built without a loss value keeps that
-		/// neutral figure. The other numbers start at zero and ArrirmState at false. The config
+		/// The numbers, Loss included, start at zero and ArrirmState at false. The config
 		/// defaults are applied after these and may override them.
 		/// </summary>
 		void initData()
@@ -90,7 +89,7 @@ namespace UFIDA.U9.Cust.GS.FT.OrderBomBE
 			this.OrderLineRow= 0;
 			this.SourceType= 0;
 			this.SupplierType= 0;
-			this.Loss= 1m;
+			this.Loss= 0m;
 			this.ArrirmState= false;
 			UFSoft.UBF.Service.DTOService.InitConfigDefault(this);
 		}
@@ -131,7 +130,7 @@ namespace UFIDA.U9.Cust.GS.FT.OrderBomBE
 		}
 		/// <summary>
 		/// Full constructor. initData runs first, so every argument passed here overrides its
-		/// default, including a Loss of 0.
+		/// default.
 		/// </summary>
 		public OrderBomHeadDTOData( long iD,System.DateTime createdOn,string createdBy,System.DateTime modifiedOn,string modifiedBy,long sysVersion,UFIDA.U9.CBO.MFG.BOM.BOMMasterData bomMaster,UFIDA.U9.CBO.MFG.BOM.BOMComponentData bomCompont,UFIDA.U9.CBO.SCM.Item.ItemMasterData parentPart,UFIDA.U9.CBO.SCM.Item.ItemMasterData subKey,decimal dosage,UFIDA.U9.Base.UOM.UOMData dosageUnit,decimal sellNumber,UFIDA.U9.Base.UOM.UOMData sellUnit,decimal needNumber,UFIDA.U9.SM.SO.SOLineData orderLine,UFIDA.U9.SM.SO.SOData orderHead,int orderLineRow,int sourceType,string remark,UFIDA.U9.CBO.HR.Operator.OperatorsData salesMan,int supplierType,string tier,decimal loss,bool arrirmState,List<OrderBomLineDTOData> orderBomLine,UFIDA.U9.Base.FlexField.DescFlexField.DescFlexSegmentsData descflexfield,UFIDA.U9.CBO.SCM.Item.ItemCategoryData subkeyType)        
         {

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using UFSoft.UBF.Service;
 using UFSoft.UBF.Business;
 using UFSoft.UBF.Util.Data;
-using UFIDA.U9.Cust.GS.FT.FTEntity;
 using UFSoft.UBF.AopFrame;
 
 namespace UFIDA.U9.Cust.GS.FT.OrderBomBE{

@@ -7,6 +7,7 @@ using UFSoft.UBF.Util.DataAccess;
 using System.Runtime.Serialization;
 using UFSoft.UBF.Service;
 using UFSoft.UBF.Business;
+using UFSoft.UBF.Business.BusinessEntity;
 using UFSoft.UBF.Util.Data;
 using UFIDA.U9.Base.Doc;
 
