@@ -23,6 +23,9 @@ namespace UFSoft.UBF.Util.Context
 
     public static class ContextManager
     {
+        /// <summary>
+        /// The current context, which the hosting side sets.
+        /// </summary>
         public static IContext Context { get; set; }
     }
 
