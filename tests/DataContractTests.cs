@@ -1,6 +1,8 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using UFIDA.U9.Cust.GS.FT.AllEnumBE;
@@ -70,6 +72,27 @@ public class DataContractTests
         Assert.Equal(2, read.Status);
         Assert.Single(read.ShipPlanDetailLine);
         Assert.Equal(Entity.EmptyObjectValue, read.Department);
+    }
+
+    [Fact]
+    public void EveryDataClassAndEventOfTheLibraryTravelsThroughTheDataContract()
+    {
+        Type[] types = typeof(SalesManDTOData).Assembly.GetTypes()
+            .Where(t => !t.IsAbstract && t.Namespace.StartsWith("UFIDA.U9.Cust.")
+                && (typeof(DataTransObjectBase).IsAssignableFrom(t) || typeof(UFSoft.UBF.Eventing.EventData).IsAssignableFrom(t)))
+            .ToArray();
+
+        Assert.True(types.Length > 80);
+        foreach (Type type in types)
+        {
+            DataContractSerializer serializer = new DataContractSerializer(type);
+            using (MemoryStream stream = new MemoryStream())
+            {
+                serializer.WriteObject(stream, Activator.CreateInstance(type));
+                stream.Position = 0;
+                Assert.IsType(type, serializer.ReadObject(stream));
+            }
+        }
     }
 
     [Fact]
