@@ -32,29 +32,21 @@ namespace UFSoft.UBF.Business
     [Serializable]
     public class BusinessException : Exception
     {
-        public BusinessException() { }
-        public BusinessException(string message) : base(message) { }
     }
 
     [Serializable]
     public class EntityNotExistException : BusinessException
     {
-        public EntityNotExistException() { }
-        public EntityNotExistException(string message) : base(message) { }
     }
 
     [Serializable]
     public class AttributeInValidException : BusinessException
     {
-        public AttributeInValidException() { }
-        public AttributeInValidException(string message) : base(message) { }
     }
 
     [Serializable]
     public class AttrsContainerException : BusinessException
     {
-        public AttrsContainerException() { }
-        public AttrsContainerException(string message) : base(message) { }
     }
 }
 

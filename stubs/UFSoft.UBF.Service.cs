@@ -20,14 +20,12 @@ namespace UFSoft.UBF.Service
     [Serializable]
     public class ServiceException : UFSoft.UBF.Exceptions.ExceptionBase
     {
-        public ServiceException() { }
         public ServiceException(string message) : base(message) { }
     }
 
     [Serializable]
     public class ServiceLostException : ServiceException
     {
-        public ServiceLostException() { }
         public ServiceLostException(string message) : base(message) { }
     }
 
@@ -104,7 +102,6 @@ namespace UFSoft.UBF.Exceptions
     [Serializable]
     public class ExceptionBase : Exception
     {
-        public ExceptionBase() { }
         public ExceptionBase(string message) : base(message) { }
     }
 
