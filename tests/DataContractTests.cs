@@ -18,15 +18,20 @@ using Xunit;
 
 public class DataContractTests
 {
-    static T RoundTrip<T>(T data)
+    static object RoundTrip(Type declaredType, object data, params Type[] knownTypes)
     {
-        DataContractSerializer serializer = new DataContractSerializer(typeof(T));
+        DataContractSerializer serializer = new DataContractSerializer(declaredType, knownTypes);
         using (MemoryStream stream = new MemoryStream())
         {
             serializer.WriteObject(stream, data);
             stream.Position = 0;
-            return (T)serializer.ReadObject(stream);
+            return serializer.ReadObject(stream);
         }
+    }
+
+    static T RoundTrip<T>(T data, params Type[] knownTypes)
+    {
+        return (T)RoundTrip(typeof(T), data, knownTypes);
     }
 
     static T ReadEmpty<T>(string contractName)
@@ -85,13 +90,7 @@ public class DataContractTests
         Assert.True(types.Length > 80);
         foreach (Type type in types)
         {
-            DataContractSerializer serializer = new DataContractSerializer(type);
-            using (MemoryStream stream = new MemoryStream())
-            {
-                serializer.WriteObject(stream, Activator.CreateInstance(type));
-                stream.Position = 0;
-                Assert.IsType(type, serializer.ReadObject(stream));
-            }
+            Assert.IsType(type, RoundTrip(type, Activator.CreateInstance(type)));
         }
     }
 
@@ -165,15 +164,8 @@ public class DataContractTests
         forecast.OrderBomHead = new OrderBomHeadData();
         OrderBomLineData line = new OrderBomLineData();
         line.OrderBomHead = forecast.OrderBomHead;
-        List<DataTransObjectBase> read;
-        using (MemoryStream stream = new MemoryStream())
-        {
-            DataContractSerializer serializer = new DataContractSerializer(typeof(List<DataTransObjectBase>),
-                new[] { typeof(CostForecastDTOData), typeof(OrderBomLineData) });
-            serializer.WriteObject(stream, new List<DataTransObjectBase> { forecast, line });
-            stream.Position = 0;
-            read = (List<DataTransObjectBase>)serializer.ReadObject(stream);
-        }
+        List<DataTransObjectBase> read = RoundTrip(new List<DataTransObjectBase> { forecast, line },
+            typeof(CostForecastDTOData), typeof(OrderBomLineData));
 
         CostForecastDTOData readForecast = Assert.IsType<CostForecastDTOData>(read[0]);
         Assert.NotNull(readForecast.SONo);
