@@ -34,13 +34,18 @@ public class DataContractTests
         return (T)RoundTrip(typeof(T), data, knownTypes);
     }
 
-    static T ReadEmpty<T>(string contractName)
+    static object ReadEmpty(Type type, string contractName)
     {
         string xml = "<" + contractName + " xmlns=\"http://www.UFIDA.org/EntityData\"/>";
         using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
         {
-            return (T)new DataContractSerializer(typeof(T)).ReadObject(stream);
+            return new DataContractSerializer(type).ReadObject(stream);
         }
+    }
+
+    static T ReadEmpty<T>(string contractName)
+    {
+        return (T)ReadEmpty(typeof(T), contractName);
     }
 
     [Fact]
@@ -91,6 +96,12 @@ public class DataContractTests
         foreach (Type type in types)
         {
             Assert.IsType(type, RoundTrip(type, Activator.CreateInstance(type)));
+            if (typeof(DataTransObjectBase).IsAssignableFrom(type))
+            {
+                // The platform writes every data class in its one entity data namespace.
+                DataContractAttribute contract = (DataContractAttribute)Attribute.GetCustomAttribute(type, typeof(DataContractAttribute));
+                Assert.IsType(type, ReadEmpty(type, contract.Name));
+            }
         }
     }
 

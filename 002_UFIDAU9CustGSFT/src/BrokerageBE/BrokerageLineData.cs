@@ -14,7 +14,7 @@ namespace UFIDA.U9.Cust.GS.FT.BrokerageBE
     /// </summary>
 	[Serializable()]
 	[KnownType("GetKnownTypes")]
-	[DataContract(Name = "UFIDA.U9.Cust.GS.FT.BrokerageBE.BrokerageLineData", Namespace = "http://www.erp-vendor.example/EntityData", IsReference = true)]
+	[DataContract(Name = "UFIDA.U9.Cust.GS.FT.BrokerageBE.BrokerageLineData", Namespace = "http://www.UFIDA.org/EntityData", IsReference = true)]
     public class BrokerageLineData : DataTransObjectBase
     {
 		/// <summary>

@@ -13,7 +13,7 @@ namespace UFIDA.U9.Cust.GS.FT.CustomsDetailBE
     ///TransLiOrderLine
     /// </summary>
 	[Serializable()]
-	[DataContract(Name = "UFIDA.U9.Cust.GS.FT.CustomsDetailBE.LiOrderLineData", Namespace = "http://www.erp-vendor.example/EntityData", IsReference = true)]
+	[DataContract(Name = "UFIDA.U9.Cust.GS.FT.CustomsDetailBE.LiOrderLineData", Namespace = "http://www.UFIDA.org/EntityData", IsReference = true)]
 	[KnownType("GetKnownTypes")]
     public class LiOrderLineData : DataTransObjectBase
     {

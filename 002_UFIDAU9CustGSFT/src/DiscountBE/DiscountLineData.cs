@@ -57,8 +57,8 @@ namespace UFIDA.U9.Cust.GS.FT.DiscountBE
 		}
 		
 		/// <summary>
-		/// Puts the defaults in place before deserialization, so a Valid value missing from the
-		/// payload stays true rather than the CLR default false.
+		/// Puts the defaults in place before deserialization, so members missing from the payload
+		/// keep the values initData gives them.
 		/// </summary>
 		[System.Runtime.Serialization.OnDeserializing()]
 		internal void OnDeserializing(StreamingContext context)
